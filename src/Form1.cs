@@ -22,8 +22,8 @@ namespace RouterBits
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            strFolder = @"F:\RouterBitData\Images\";
-            fstrConnection = "Data Source =  sqlhost.example\\SQLEXPRESS01; Initial Catalog = dbo.RouterBits;Integrated Security = True;";
+            strFolder = System.Configuration.ConfigurationManager.AppSettings["ImageFolder"];
+            fstrConnection = System.Configuration.ConfigurationManager.ConnectionStrings["RouterBits"].ConnectionString;
             Fcon = new SqlConnection(fstrConnection);
            // Groups load first so the combo is filled before any bit is shown.
            GetGroups();
