@@ -74,10 +74,22 @@ namespace C1.Win.List
             binding = false;
         }
 
+        string shownText = "";
+
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!binding)
-                base.OnTextChanged(e);
+            if (binding)
+                return;
+            shownText = Text;
+            base.OnTextChanged(e);
+        }
+
+        // Mono's combo box raises no TextChanged when the row picked is the one its binding is on.
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (Text != shownText)
+                OnTextChanged(e);
         }
 
         // The first row from start whose column col equals text, else -1.
