@@ -44,6 +44,7 @@ namespace RouterBits
             this.label9 = new System.Windows.Forms.Label();
             this.numCount = new C1.Win.Input.C1NumericEdit();
             this.c1Button3 = new C1.Win.Input.C1Button();
+            this.c1Button4 = new C1.Win.Input.C1Button();
             ((System.ComponentModel.ISupportInitialize)(this.imgBitImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.c1Button1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).BeginInit();
@@ -60,6 +61,7 @@ namespace RouterBits
             ((System.ComponentModel.ISupportInitialize)(this.txtImageDescription)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numCount)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.c1Button3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1Button4)).BeginInit();
             this.SuspendLayout();
             // 
             // imgBitImage
@@ -342,11 +344,21 @@ namespace RouterBits
             this.c1Button3.Text = "c1Button3";
             this.c1Button3.Click += new System.EventHandler(this.c1Button3_Click);
             // 
+            // c1Button4
+            // 
+            this.c1Button4.Location = new System.Drawing.Point(725, 690);
+            this.c1Button4.Name = "c1Button4";
+            this.c1Button4.Size = new System.Drawing.Size(123, 36);
+            this.c1Button4.TabIndex = 30;
+            this.c1Button4.Text = "Update";
+            this.c1Button4.Click += new System.EventHandler(this.c1Button4_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1598, 887);
+            this.Controls.Add(this.c1Button4);
             this.Controls.Add(this.c1Button3);
             this.Controls.Add(this.numCount);
             this.Controls.Add(this.label9);
@@ -396,6 +408,7 @@ namespace RouterBits
             ((System.ComponentModel.ISupportInitialize)(this.txtImageDescription)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numCount)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.c1Button3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1Button4)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -429,5 +442,6 @@ namespace RouterBits
         private System.Windows.Forms.Label label9;
         private C1.Win.Input.C1NumericEdit numCount;
         private C1.Win.Input.C1Button c1Button3;
+        private C1.Win.Input.C1Button c1Button4;
     }
 }

@@ -307,5 +307,10 @@ namespace RouterBits
             // Re-reads every bit so rows added since load show in the list.
             GetAllBits();
         }
+
+        private void c1Button4_Click(object sender, EventArgs e)
+        {
+            UpdateRecord();
+        }
     }
 }
