@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C1.Win.Input;
 using C1.Win.List;
 using Npgsql;
-using RouterBits;
 using Xunit;
 
 // Forms are not thread-safe under Mono.
