@@ -229,7 +229,6 @@ namespace RouterBits
                 // Refresh only repaints the list. The new row appears after GetAllBits runs again,
                 // for example through c1Button3.
                 lstBits.Refresh();
-                Fcon.Close();
             }
             catch (Exception ex)
             {
@@ -237,7 +236,7 @@ namespace RouterBits
             }
             finally
             {
-
+                Fcon.Close();
             }
         }
 
@@ -288,7 +287,6 @@ namespace RouterBits
                     cmd.Parameters.AddWithValue("@counter", numCounter.Value ?? DBNull.Value);
                     long numWrites = cmd.ExecuteNonQuery();
                     lstBits.Refresh();
-                    Fcon.Close();
 
                 }
             }
@@ -298,7 +296,7 @@ namespace RouterBits
             }
             finally
             {
-
+                Fcon.Close();
             }
         }
 

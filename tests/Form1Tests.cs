@@ -164,6 +164,11 @@ namespace RouterBits.Tests
             Assert.DoesNotContain(code + " saved", list.Items.Cast<object>().Select(list.GetItemText));
             Click("c1Button3");
             Assert.Contains(code + " saved", list.Items.Cast<object>().Select(list.GetItemText));
+
+            // A Save that the database rejects leaves the list's refresh working.
+            Find<C1TextBox>("txtCode").Text = new string('X', 51);
+            Assert.StartsWith("Error 20000", MessagesOf(Find<C1Button>("c1Button2").PerformClick).Single());
+            Click("c1Button3");
         }
 
         [Fact]
@@ -186,6 +191,12 @@ namespace RouterBits.Tests
             Click("c1Button4");
             Assert.Equal("changed", Query("SELECT txtNotes FROM tbRouterBits WHERE counter = @p0", shown).Rows[0][0]);
             Assert.Equal("two flutes", Query("SELECT txtNotes FROM tbRouterBits WHERE counter = @p0", other).Rows[0][0]);
+
+            // An Update that the database rejects leaves the list's refresh working.
+            Find<C1TextBox>("txtCode").Text = new string('X', 51);
+            Assert.StartsWith("Error 20000", MessagesOf(Find<C1Button>("c1Button4").PerformClick).Single());
+            Click("c1Button3");
+            Find<C1TextBox>("txtCode").Text = code;
 
             // With Counter 0 no row is changed.
             Find<C1NumericEdit>("numCounter").Value = 0;
