@@ -173,9 +173,9 @@ namespace RouterBits
                         imgBidDims.Image = System.Drawing.Image.FromFile(DimFile);
                         txtNotes.Text = Convert.ToString(tbRouterBits.Rows[0]["txtNotes"]);
                         // Column 1 of the group combo is the hidden ID column. The group is found
-                        // by matching numGroup's text against it, not against the visible
+                        // by matching numGroup's whole text against it, not against the visible
                         // description.
-                        drpGroup.SelectedIndex = drpGroup.FindString(numGroup.Text, 0, 1);
+                        drpGroup.SelectedIndex = drpGroup.FindStringExact(numGroup.Text, 0, 1);
                 }
             }
             catch (Exception ex)

@@ -101,6 +101,8 @@ namespace RouterBits.Tests
         public void DoubleClickShowsTheBitAndSelectsItsGroup()
         {
             int counter = AddBit(code + " cove", "StraightBit", 4);
+            // A group whose ID begins with Cove's and whose name sorts before it.
+            Query("INSERT INTO tbGroups (ID, txtDescription) VALUES (40, 'Beading') ON CONFLICT (ID) DO NOTHING");
             Show();
             Assert.Empty(DoubleClickBit(code + " cove"));
             Assert.Equal(code, Find<C1TextBox>("txtCode").Text);
