@@ -190,7 +190,6 @@ namespace RouterBits
 
         private void drpGroup_TextChanged(object sender, EventArgs e)
         {
-            string strTest = drpGroup.Text;
             // Copies the chosen group's ID into numGroup, which is the value saved as intGroup.
             // With nothing selected this becomes null and is saved as DBNull.
             numGroup.Value = drpGroup.SelectedValue?.ToString();
@@ -203,8 +202,6 @@ namespace RouterBits
 
         private void c1Button2_Click(object sender, EventArgs e)
         {
-            string strTemp = txtDescription.Text;
-            string strNotes = txtNotes.Text;
             // counter is not supplied here, so the new row gets no value for it from this form.
             string strSQL = "INSERT INTO tbRouterBits(txtCode, txtDescription, txtNotes, txtImageFile, txtImageDescription, intSize, intGroup) " +
               "VALUES   (@txtCode, @txtDescription, @txtNotes, @txtImageFile, @txtImageDescription, @intSize, @intGroup);";
@@ -219,13 +216,13 @@ namespace RouterBits
                 Fcon.Open();
                 SqlCommand cmd = new SqlCommand(strSQL, Fcon);
                 cmd.Parameters.AddWithValue("@txtCode", txtCode.Text);
-                cmd.Parameters.AddWithValue("@txtDescription", strTemp);
-                cmd.Parameters.AddWithValue("@txtNotes", strNotes);
+                cmd.Parameters.AddWithValue("@txtDescription", txtDescription.Text);
+                cmd.Parameters.AddWithValue("@txtNotes", txtNotes.Text);
                 cmd.Parameters.AddWithValue("@txtImageFile", txtImageFile.Text);
                 cmd.Parameters.AddWithValue("@txtImageDescription", txtImageDescription.Text);
                 cmd.Parameters.AddWithValue("@intSize", numSize.Value ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@intGroup", numGroup.Value ?? DBNull.Value);
-                long numWrites = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 // Refresh only repaints the list. The new row appears after GetAllBits runs again,
                 // for example through c1Button3.
                 lstBits.Refresh();
@@ -285,7 +282,7 @@ namespace RouterBits
                     // Only the row whose counter matches numCounter is changed. Zero or DBNull
                     // changes nothing.
                     cmd.Parameters.AddWithValue("@counter", numCounter.Value ?? DBNull.Value);
-                    long numWrites = cmd.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                     lstBits.Refresh();
 
                 }
