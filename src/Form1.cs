@@ -156,8 +156,8 @@ namespace RouterBits
                         txtDescription.Text = Convert.ToString(tbRouterBits.Rows[0]["txtDescription"]);
                         txtImageFile.Text = Convert.ToString(tbRouterBits.Rows[0]["txtImageFile"]);
                         // The stored column holds only a file name that is appended to strFolder,
-                        // so strFolder must end with a separator. For example, "StraightBit"
-                        // becomes F:\RouterBitData\Images\StraightBit.
+                        // so strFolder must end with a separator. For example, with ImageFolder
+                        // "Images/" in App.config, "StraightBit" becomes Images/StraightBit.
                         FileName = strFolder + Convert.ToString(tbRouterBits.Rows[0]["txtImageFile"]);
                         DimFile = strFolder + Convert.ToString(tbRouterBits.Rows[0]["txtImageDescription"]);
                         txtImageDescription.Text = Convert.ToString(tbRouterBits.Rows[0]["txtImageDescription"]);
