@@ -24,7 +24,7 @@ namespace RouterBits
             this.label3 = new System.Windows.Forms.Label();
             this.txtDescription = new C1.Win.Input.C1TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.imgBidDims = new C1.Win.Input.C1PictureBox();
+            this.imgBitDims = new C1.Win.Input.C1PictureBox();
             this.txtNotes = new System.Windows.Forms.RichTextBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -49,7 +49,7 @@ namespace RouterBits
             ((System.ComponentModel.ISupportInitialize)(this.c1Button1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imgBidDims)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBitDims)).BeginInit();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lstBits)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpGroup)).BeginInit();
@@ -138,15 +138,15 @@ namespace RouterBits
             this.label4.TabIndex = 9;
             this.label4.Text = "Notes";
             // 
-            // imgBidDims
+            // imgBitDims
             // 
-            this.imgBidDims.Image = ((System.Drawing.Image)(resources.GetObject("imgBidDims.Image")));
-            this.imgBidDims.ImageLocation = "F:\\RouterBitData\\Images";
-            this.imgBidDims.Location = new System.Drawing.Point(12, 475);
-            this.imgBidDims.Name = "imgBidDims";
-            this.imgBidDims.Size = new System.Drawing.Size(496, 314);
-            this.imgBidDims.TabIndex = 10;
-            this.imgBidDims.TabStop = false;
+            this.imgBitDims.Image = ((System.Drawing.Image)(resources.GetObject("imgBitDims.Image")));
+            this.imgBitDims.ImageLocation = "F:\\RouterBitData\\Images";
+            this.imgBitDims.Location = new System.Drawing.Point(12, 475);
+            this.imgBitDims.Name = "imgBitDims";
+            this.imgBitDims.Size = new System.Drawing.Size(496, 314);
+            this.imgBitDims.TabIndex = 10;
+            this.imgBitDims.TabStop = false;
             // 
             // txtNotes
             // 
@@ -376,7 +376,7 @@ namespace RouterBits
             this.Controls.Add(this.barSave);
             this.Controls.Add(this.lstBits);
             this.Controls.Add(this.txtNotes);
-            this.Controls.Add(this.imgBidDims);
+            this.Controls.Add(this.imgBitDims);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtDescription);
@@ -395,7 +395,7 @@ namespace RouterBits
             ((System.ComponentModel.ISupportInitialize)(this.c1Button1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imgBidDims)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imgBitDims)).EndInit();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lstBits)).EndInit();
@@ -422,7 +422,7 @@ namespace RouterBits
         private System.Windows.Forms.Label label3;
         private C1.Win.Input.C1TextBox txtDescription;
         private System.Windows.Forms.Label label4;
-        private C1.Win.Input.C1PictureBox imgBidDims;
+        private C1.Win.Input.C1PictureBox imgBitDims;
         private System.Windows.Forms.RichTextBox txtNotes;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;

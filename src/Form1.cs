@@ -170,7 +170,7 @@ namespace RouterBits
                         // and the group selection below are then left unchanged, while the fields
                         // above are already filled.
                         imgBitImage.Image = Image.FromFile(FileName);
-                        imgBidDims.Image = Image.FromFile(DimFile);
+                        imgBitDims.Image = Image.FromFile(DimFile);
                         txtNotes.Text = Convert.ToString(tbRouterBits.Rows[0]["txtNotes"]);
                         // Column 1 of the group combo is the hidden ID column. The group is found
                         // by matching numGroup's whole text against it, not against the visible

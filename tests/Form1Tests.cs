@@ -114,7 +114,7 @@ namespace RouterBits.Tests
             Assert.Equal(4m, Find<C1NumericEdit>("numGroup").Value);
             Assert.Equal((decimal)counter, Find<C1NumericEdit>("numCounter").Value);
             Assert.NotNull(Find<C1PictureBox>("imgBitImage").Image);
-            Assert.NotNull(Find<C1PictureBox>("imgBidDims").Image);
+            Assert.NotNull(Find<C1PictureBox>("imgBitDims").Image);
             Assert.Equal("Cove", Find<C1Combo>("drpGroup").Text);
         }
 
