@@ -92,23 +92,11 @@ namespace C1.Win.List
                 OnTextChanged(e);
         }
 
-        // The first row from start whose column col begins with text, else -1, as the plain combo
-        // box's FindString does.
-        public int FindString(string text, int start, int col)
-        {
-            return Find(start, col, value => value.StartsWith(text, StringComparison.CurrentCultureIgnoreCase));
-        }
-
         // The first row from start whose column col is text, else -1.
         public int FindStringExact(string text, int start, int col)
         {
-            return Find(start, col, value => string.Equals(value, text, StringComparison.CurrentCultureIgnoreCase));
-        }
-
-        int Find(int start, int col, Func<string, bool> matches)
-        {
             for (int row = start; row < Items.Count; row++)
-                if (matches(((DataRowView)Items[row])[col].ToString()))
+                if (string.Equals(((DataRowView)Items[row])[col].ToString(), text, StringComparison.CurrentCultureIgnoreCase))
                     return row;
             return -1;
         }

@@ -124,7 +124,7 @@ namespace RouterBits.Tests
             AddBit(code + " missing", "NoSuchImage", 2);
             Show();
             var group = Find<C1Combo>("drpGroup");
-            group.SelectedIndex = group.FindString("1", 0, 1);
+            group.SelectedIndex = group.FindStringExact("1", 0, 1);
             Find<RichTextBox>("txtNotes").Text = "kept";
             var messages = DoubleClickBit(code + " missing");
             Assert.StartsWith("Error 5000", messages.Single());
